@@ -10,9 +10,9 @@ namespace DorneVia.Services.Settings
 
         public String Source { get; set; }
 
-        public MongoSettings(String Sourse)
+        public MongoSettings(String source)
         {
-            Source = Sourse;
+            Source = source;
         }
     }
 }

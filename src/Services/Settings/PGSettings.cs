@@ -10,9 +10,9 @@ namespace DorneVia.Services.Settings
     {
         public String Source { get; set; }
 
-        public PGSettings(String Sourse)
+        public PGSettings(String source)
         {
-            Source = Sourse;
+            Source = source;
         }
     }
 }
